@@ -184,7 +184,7 @@ namespace SuperShapes.Properties
 		}
 
 		/// <summary>
-		/// Looks up a localized string similar to An error occurred while saving the shapedata: .
+		/// Looks up a localized string similar to An error occurred while opening the shapedata: .
 		/// </summary>
 		public static string ErrorWhileOpeningOccurred
 		{
