@@ -530,9 +530,9 @@ namespace SuperShapes
 		private void GeneratePoints()
 		{
 			points.Clear();
-			// A zero step would never advance the angle; the cleared collection leaves the polygon
-			// empty.
-			if (resolution == 0)
+			// A zero or negative step would never advance the angle to the end of the range; the
+			// cleared collection leaves the polygon empty.
+			if (resolution <= 0)
 			{
 				return;
 			}
@@ -544,8 +544,8 @@ namespace SuperShapes
 			// Initialize loop
 			double range = turns * 2 * Math.PI;
 			// Angles from 0 to turns·2π inclusive, stepping by resolution; e.g. turns 2 and step
-			// 0.01 give about 1257 points. Zero turns give one point, and a negative step would
-			// never end the loop.
+			// 0.01 give about 1257 points. Zero turns give one point; the step is always positive
+			// here, so the loop ends.
 			while (angle <= range)
 			{
 				double cosine = Math.Cos(angle) * distance;
