@@ -71,7 +71,7 @@ namespace SuperShapes
 		/// </summary>
 		private void ResetShape()
 		{
-			var defaultShape = new SuperShapeData
+			SuperShapeContext.Data = new SuperShapeData
 			{
 				Name = @"MyShape",
 				ConstantA = 1,
@@ -87,7 +87,6 @@ namespace SuperShapes
 				PositionX = 350,
 				PositionY = 250
 			};
-			SuperShapeContext.Data = defaultShape;
 		}
 
 		/// <summary>
@@ -262,8 +261,7 @@ namespace SuperShapes
 			var xs = new System.Xml.Serialization.XmlSerializer(typeof(SuperShapeData));
 			// Element names in the template XML must match SuperShapeData's property names or
 			// those values stay at their defaults.
-			var data = (SuperShapeData)xs.Deserialize(new System.Xml.XmlNodeReader(node));
-			SuperShapeContext.Data = data;
+			SuperShapeContext.Data = (SuperShapeData)xs.Deserialize(new System.Xml.XmlNodeReader(node));
 		}
 		
 		#endregion
